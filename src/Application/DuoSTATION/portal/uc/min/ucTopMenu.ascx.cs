@@ -14,7 +14,7 @@ public partial class ucTopMenu : PagePartBase
 		  foreach (String key in Request.QueryString.Keys)
 		  {
 				if (key.ToLower() != "ref")
-					 Refferer += HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(Request.QueryString[key]);
+					 Refferer += (Refferer.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(Request.QueryString[key]);
 		  }
 
 		  divCaseLoggedin.Visible = Session["UserInfo"] != null;

@@ -1,0 +1,7 @@
+<%@ Application Language="C#" %>
+<script runat="server">
+	 void Session_Start()
+	 {
+		  Session["DuoSTATIONLangID"] = "1";
+	 }
+</script>
