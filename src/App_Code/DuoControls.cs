@@ -1,12 +1,10 @@
 using System.Data;
 using System.Web.UI;
-
 namespace DuoControls
 {
 	 public class PagePartBase : UserControl
 	 {
 	 }
-
 	 public class PageBase : Page
 	 {
 		  public void BackToRefferer()
@@ -14,7 +12,6 @@ namespace DuoControls
 				Response.Redirect(Request.QueryString["ref"] ?? "Default.aspx");
 		  }
 	 }
-
 	 public class dsLanguage : DataSet
 	 {
 		  public static void Translate(Control control, string langID)
