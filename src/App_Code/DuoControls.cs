@@ -9,7 +9,7 @@ namespace DuoControls
 	 {
 		  public void BackToRefferer()
 		  {
-				Response.Redirect(Request.QueryString["ref"] ?? "Default.aspx");
+				Response.Redirect(new System.Uri(Request.Url, Request.QueryString["ref"] ?? "Default.aspx").PathAndQuery);
 		  }
 	 }
 	 public class dsLanguage : DataSet

@@ -1,3 +1,3 @@
-<%@ Control Language="C#" CodeFile="ucGenericPagePart.ascx.cs" Inherits="ucGenericPagePart" %>
+<%@ Control CodeFile="ucGenericPagePart.ascx.cs" Inherits="ucGenericPagePart" %>
 <asp:Image ID="Image1" runat="server" />
 <asp:Label ID="lblPagePartHeader" runat="server" Text="Header" />
