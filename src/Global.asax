@@ -1,4 +1,3 @@
-<%@ Application Language="C#" %>
 <script runat="server">
 	 void Session_Start()
 	 {
